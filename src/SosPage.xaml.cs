@@ -34,7 +34,7 @@ namespace RADIalert.Views
                 // different from first load.
                 btnRescue.BackgroundColor = Color.FromHex("#fbd157");
                 btnRescue.Text = "RESCUE";
-                btnRescue.TextColor = Color.FromHex("#000000");
+                btnRescue.TextColor = Color.Default;
                 btnRescue.VerticalOptions = LayoutOptions.CenterAndExpand;
                 laRescueText.IsVisible = false;
             }

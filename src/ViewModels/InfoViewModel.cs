@@ -1,0 +1,7 @@
+namespace RADIalert.ViewModels
+{
+    public class InfoViewModel
+    {
+        public string Title { get; } = "Informace";
+    }
+}

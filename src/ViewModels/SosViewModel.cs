@@ -1,0 +1,7 @@
+namespace RADIalert.ViewModels
+{
+    public class SosViewModel
+    {
+        public string Title { get; } = "RESCUE";
+    }
+}
