@@ -20,7 +20,7 @@ namespace RADIalert.Host
                 if (int.TryParse(line, out var tab) && tab >= 1 && tab <= menu.Children.Count)
                     menu.CurrentPage = menu.Children[tab - 1];
                 else
-                    (Visible(menu.CurrentPage).OfType<Button>().FirstOrDefault(b => b.Text == line) as IButtonController)?.SendClicked();
+                    Visible(menu.CurrentPage).OfType<Button>().FirstOrDefault(b => b.Text == line)?.SendClicked();
                 Show(menu);
             }
         }
@@ -48,7 +48,7 @@ namespace RADIalert.Host
             if (element is VisualElement visual && !visual.IsVisible)
                 yield break;
             yield return element;
-            foreach (var child in ((IElementController)element).LogicalChildren)
+            foreach (var child in element.LogicalChildren)
                 foreach (var descendant in Visible(child))
                     yield return descendant;
         }

@@ -21,7 +21,7 @@ namespace RADIalert.Tests
         }
 
         static string[] Texts(Page page) =>
-            ((IElementController)page).Descendants().OfType<Label>().Select(l => l.Text).ToArray();
+            page.Descendants().OfType<Label>().Select(l => l.Text).ToArray();
 
         [Fact]
         public void MainMenuHoldsTheFourPagesInOrder()
@@ -55,13 +55,13 @@ namespace RADIalert.Tests
         [Fact]
         public void LearnMoreOpensTheXamarinPlatformPage()
         {
-            var learnMore = ((IElementController)menu.Children[3]).Descendants().OfType<Button>().Single(b => b.Text == "Learn more");
+            var learnMore = menu.Children[3].Descendants().OfType<Button>().Single(b => b.Text == "Learn more");
             var output = new StringWriter();
             var console = Console.Out;
             Console.SetOut(output);
             try
             {
-                ((IButtonController)learnMore).SendClicked();
+                learnMore.SendClicked();
             }
             finally
             {
@@ -78,13 +78,13 @@ namespace RADIalert.Tests
             var button = page.FindByName<Button>("btnRescue");
             var message = page.FindByName<Label>("laRescueText");
 
-            ((IButtonController)button).SendClicked();
+            button.SendClicked();
             Assert.Equal(("Aktivováno", Color.FromHex("#A60311"), Color.White, LayoutOptions.EndAndExpand),
                 (button.Text, button.BackgroundColor, button.TextColor, button.VerticalOptions));
             Assert.True(message.IsVisible);
             Assert.Equal("Vyčkejte na kontaktování pracovníkem krizového řízení", message.Text);
 
-            ((IButtonController)button).SendClicked();
+            button.SendClicked();
             var fresh = new SosPage().FindByName<Button>("btnRescue");
             Assert.Equal((fresh.Text, fresh.BackgroundColor, fresh.TextColor, fresh.VerticalOptions),
                 (button.Text, button.BackgroundColor, button.TextColor, button.VerticalOptions));
